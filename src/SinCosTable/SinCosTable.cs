@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using PABCSystem;
 using GraphABC;
 using static PABCSystem.PABCSystem;
@@ -144,6 +145,16 @@ namespace SinCosTable {
 		
 		
 		public static void DoNothing() {
+		}
+		
+		
+		
+		[STAThread]
+		public static void Main() {
+			EnsureInitialized();
+			angles = new int[] { 0, 30, 45, 60 };
+			RenderTableImage();
+			Application.Run(GraphABC_implementation______.GraphABC_implementation______.Window);
 		}
 	}
 }
