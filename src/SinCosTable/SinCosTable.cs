@@ -67,7 +67,7 @@ namespace SinCosTable {
 			}
 			// degrees holds each angle repeated in four quarters, so its length is four times that
 			// of angles; quarter q is stored starting at q * Length(angles).
-			Array.Resize<int>(ref degrees, Length((Array)angles) * 4);
+			Array.Resize<int>(ref degrees, Length(angles) * 4);
 			int lastQuarter = 3;
 			Index = 0;
 			if ((Index <= lastQuarter)) {
@@ -78,7 +78,7 @@ namespace SinCosTable {
 						while (true) {
 							// The same angle shifted by 90 per quarter, e.g. 30 gives 30, 120,
 							// 210, 300.
-							degrees[Index * Length((Array)angles) + ColumnIndex] = (angles[ColumnIndex] + (90 * Index));
+							degrees[Index * Length(angles) + ColumnIndex] = (angles[ColumnIndex] + (90 * Index));
 							if ((ColumnIndex >= lastAngle)) break;
 							ColumnIndex += 1;
 						}
@@ -87,12 +87,12 @@ namespace SinCosTable {
 					Index += 1;
 				}
 			}
-			Array.Resize<double>(ref radians, Length((Array)degrees));
+			Array.Resize<double>(ref radians, Length(degrees));
 			int lastDegree = High(degrees);
 			Index = Low(degrees);
 			if ((Index <= lastDegree)) {
 				while (true) {
-					radians[Index] = ((degrees[Index] * 3.1415926535897932385) / 180);
+					radians[Index] = ((degrees[Index] * Math.PI) / 180);
 					if ((Index >= lastDegree)) break;
 					Index += 1;
 				}
@@ -123,7 +123,7 @@ namespace SinCosTable {
 				}
 			}
 			// One 50 pixel column per degree plus the label column, and four 30 pixel rows.
-			SetWindowSize((Length((Array)degrees) * 50) + 51, 121);
+			SetWindowSize((Length(degrees) * 50) + 51, 121);
 			SaveWindow("D:\\SinCosTable.png");
 		}
 		
