@@ -80,7 +80,7 @@ namespace GraphABCHelper_implementation______ {
 		/// <summary>
 		/// The picture is as large as the screen, so that what is drawn outside the window stays on it.
 		/// </summary>
-		public static void ci() {
+		public static void Initialize() {
 			Picture = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
 			using (Graphics g = Graphics.FromImage(Picture)) {
 				g.Clear(Color.White);
@@ -97,7 +97,7 @@ namespace GraphABC_implementation______ {
 		
 		
 		
-		public static void cp() {
+		public static void Initialize() {
 			Window = new Form();
 			Window.ClientSize = new Size(640, 480);
 			Window.BackgroundImage = Picture;

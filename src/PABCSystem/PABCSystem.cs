@@ -64,7 +64,7 @@ namespace PABCSystem_implementation______ {
 		
 		
 		
-		public static void cf() {
+		public static void Initialize() {
 			Thread.CurrentThread.CurrentCulture = new CultureInfo(PABCSystem.PABCSystem.__CONFIG__["full_locale"]);
 		}
 	}

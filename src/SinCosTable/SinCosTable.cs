@@ -136,9 +136,9 @@ namespace SinCosTable {
 				IsConsoleApplication = false;
 				__CONFIG__.Add("locale", "ru");
 				__CONFIG__.Add("full_locale", "ru-RU");
-				PABCSystem_implementation______.PABCSystem_implementation______.cf();
-				GraphABCHelper_implementation______.GraphABCHelper_implementation______.ci();
-				GraphABC_implementation______.GraphABC_implementation______.cp();
+				PABCSystem_implementation______.PABCSystem_implementation______.Initialize();
+				GraphABCHelper_implementation______.GraphABCHelper_implementation______.Initialize();
+				GraphABC_implementation______.GraphABC_implementation______.Initialize();
 			}
 		}
 		
