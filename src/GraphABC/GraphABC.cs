@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using PABCSystem;
-using GraphABC;
 using static GraphABCHelper_implementation______.GraphABCHelper_implementation______;
 using static GraphABC_implementation______.GraphABC_implementation______;
 

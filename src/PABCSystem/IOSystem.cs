@@ -1,6 +1,3 @@
-using PABCSystem;
-using GraphABC;
-
 namespace PABCSystem {
 	/// <summary>
 	/// One read overload per primitive type, filled through ref; read_symbol and peek look at input

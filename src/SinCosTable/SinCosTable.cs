@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PABCSystem;
-using GraphABC;
 using static PABCSystem.PABCSystem;
 using static GraphABC.GraphABC;
 
